@@ -1,29 +1,20 @@
-// A plain stand-in for the Google Mobile Ads SDK, an ad service that is not rebuilt here: it reaches
-// no network, and showing an interstitial only logs its unit id.
+// A plain stand-in for the Google Mobile Ads SDK, an ad service not rebuilt here: it reaches no
+// network, and showing an interstitial only logs its unit id.
 using System;
 
 namespace GoogleMobileAds.Api {
 
-	public class AdRequest {
-	}
+	public class AdRequest { }
 
 	public class InterstitialAd {
-
 		string adUnitId;
-		bool loaded;
 
 		public InterstitialAd(string adUnitId){
 			this.adUnitId = adUnitId;
 		}
 
-		public void LoadAd(AdRequest request){
-			loaded = true;
-		}
+		public void LoadAd(AdRequest request){ }
 
-		public void Show(){
-			if (loaded) {
-				Console.WriteLine("AdMob interstitial shown: " + adUnitId);
-			}
-		}
+		public void Show() => Console.WriteLine("AdMob interstitial shown: " + adUnitId);
 	}
 }

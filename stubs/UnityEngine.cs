@@ -1,5 +1,5 @@
-// A plain stand-in for the Unity engine, which is not rebuilt here: only the members that the game's
-// scripts call, and what a host needs to load a scene, send the scripts their events and move time on.
+// A plain stand-in for the Unity engine, which is not rebuilt here: only what the game's scripts call,
+// and what a host needs to load a scene, send the scripts their events and move game time on.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,14 +10,13 @@ namespace UnityEngine {
 	public class Object {
 		public string name;
 
-		public static void Destroy(Object obj){
-			GameObject.scene.Remove(obj as GameObject);
-		}
+		// Takes the object out of the scene, so Find no longer finds it and its Invokes do not run.
+		public static void Destroy(Object obj) => GameObject.scene.Remove(obj as GameObject);
 	}
 
 	public class GameObject : Object {
-		internal static List<GameObject> scene = new List<GameObject>();
-		List<Component> components = new List<Component>();
+		internal static List<GameObject> scene = new();
+		List<Component> components = new();
 		public Transform transform;
 		public bool activeSelf { get; private set; } = true;
 
@@ -28,23 +27,14 @@ namespace UnityEngine {
 		}
 
 		public T AddComponent<T>() where T : Component, new() {
-			T component = new T();
-			component.gameObject = this;
+			T component = new T { gameObject = this };
 			components.Add(component);
 			return component;
 		}
 
-		public T GetComponent<T>() where T : Component {
-			return components.OfType<T>().FirstOrDefault();
-		}
-
-		public void SetActive(bool value){
-			activeSelf = value;
-		}
-
-		public static GameObject Find(string name){
-			return scene.FirstOrDefault(g => g.activeSelf && g.name == name);
-		}
+		public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+		public void SetActive(bool value) => activeSelf = value;
+		public static GameObject Find(string name) => scene.FirstOrDefault(g => g.activeSelf && g.name == name);
 
 		public void SendMessage(string methodName, object value = null){
 			foreach (Component component in components.ToList()) {
@@ -62,53 +52,39 @@ namespace UnityEngine {
 
 	public class Component : Object {
 		public GameObject gameObject;
-		public Transform transform { get { return gameObject.transform; } }
-		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
+		public Transform transform => gameObject.transform;
+		public AudioSource audio => GetComponent<AudioSource>();
+		public T GetComponent<T>() => gameObject.GetComponent<T>();
+		public void BroadcastMessage(string methodName) => gameObject.BroadcastMessage(methodName);
 
-		public T GetComponent<T>() where T : Component {
-			return gameObject.GetComponent<T>();
-		}
-
-		public void BroadcastMessage(string methodName){
-			gameObject.BroadcastMessage(methodName);
-		}
-
+		// Calls the method of that name, private ones too, if this component has one.
 		internal void Receive(string methodName, object value){
 			MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 			method?.Invoke(this, method.GetParameters().Length == 0 ? null : new[] { value });
 		}
 	}
 
-	public class Behaviour : Component {
-	}
+	public class Behaviour : Component { }
 
 	public class MonoBehaviour : Behaviour {
-		public void Invoke(string methodName, float time){
-			Time.invokes.Add((Time.time + time, this, methodName));
-		}
+		public void Invoke(string methodName, float time) => Time.invokes.Add((Time.time + time, this, methodName));
 	}
 
 	public class Transform : Component {
-		public Vector3 position;
-		public Vector3 localPosition;
-		public Vector3 localScale = new Vector3(1, 1, 1);
+		public Vector3 position, localPosition, localScale = new Vector3(1, 1, 1);
 		public Transform parent;
 	}
 
-	public class Collider : Component {
-	}
+	public class Collider : Component { }
 
 	public class GUITexture : Behaviour {
 		public Rect pixelInset;
 	}
 
-	public class AudioClip : Object {
-	}
+	public class AudioClip : Object { }
 
 	public class AudioSource : Behaviour {
-		public void PlayOneShot(AudioClip clip){
-			Console.WriteLine("PlayOneShot " + clip.name);
-		}
+		public void PlayOneShot(AudioClip clip) => Console.WriteLine("PlayOneShot " + clip.name);
 	}
 
 	public class Collision {
@@ -116,50 +92,36 @@ namespace UnityEngine {
 	}
 
 	public class RequireComponent : Attribute {
-		public RequireComponent(Type requiredComponent){
-		}
+		public RequireComponent(Type requiredComponent){ }
 	}
 
 	public record struct Vector3(float x, float y, float z) {
-		public override string ToString(){
-			return "(" + x + ", " + y + ", " + z + ")";
-		}
+		public override string ToString() => $"({x}, {y}, {z})";
 	}
 
 	public record struct Rect(float x, float y, float width, float height) {
-		public override string ToString(){
-			return "(" + x + ", " + y + ", " + width + ", " + height + ")";
-		}
+		public override string ToString() => $"({x}, {y}, {width}, {height})";
 	}
 
 	public record struct Color(float r, float g, float b, float a) {
-		public static Color green { get { return new Color(0, 1, 0, 1); } }
+		public static Color green => new Color(0, 1, 0, 1);
 	}
 
 	public static class Gizmos {
 		public static Color color;
-
-		public static void DrawSphere(Vector3 center, float radius){
-			Console.WriteLine("Gizmos.DrawSphere " + center + " " + radius + " " + color);
-		}
-
-		public static void DrawLine(Vector3 from, Vector3 to){
-			Console.WriteLine("Gizmos.DrawLine " + from + " " + to + " " + color);
-		}
+		public static void DrawSphere(Vector3 center, float radius) => Console.WriteLine($"DrawSphere {center} {radius} {color}");
+		public static void DrawLine(Vector3 from, Vector3 to) => Console.WriteLine($"DrawLine {from} {to} {color}");
 	}
 
 	public static class Debug {
-		public static void Log(object message){
-			Console.WriteLine(message);
-		}
+		public static void Log(object message) => Console.WriteLine(message);
 	}
 
 	public static class Time {
-		public static float timeScale = 1.0f;
-		public static float time;
+		public static float timeScale = 1.0f, time;
 		internal static List<(float due, MonoBehaviour behaviour, string methodName)> invokes = new();
 
-		// Stand-in only: the host moves game time on; each Invoke that falls due runs.
+		// Stand-in only: the host moves game time on, and each Invoke that falls due runs.
 		public static void Advance(float seconds){
 			time += seconds * timeScale;
 			foreach (var invoke in invokes.Where(i => i.due <= time).OrderBy(i => i.due).ToList()) {
@@ -171,20 +133,16 @@ namespace UnityEngine {
 		}
 	}
 
-	// The screen's size, the key that is down, the platform and the reachability are set by the host.
+	// What follows is set by the host: the screen's size, the key that is down, the platform and the network.
 	public static class Screen {
-		public static int width = 960;
-		public static int height = 640;
+		public static int width = 960, height = 640;
 	}
 
 	public enum KeyCode { None, Escape, Space }
 
 	public static class Input {
 		public static KeyCode keyDown;
-
-		public static bool GetKeyDown(KeyCode key){
-			return key == keyDown;
-		}
+		public static bool GetKeyDown(KeyCode key) => key == keyDown;
 	}
 
 	public enum RuntimePlatform { LinuxPlayer, Android, IPhonePlayer }
