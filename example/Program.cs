@@ -4,12 +4,7 @@ using System;
 using System.Globalization;
 using UnityEngine;
 
-new GameObject("Admob").AddComponent<GoogleMobileAdsDemoScript>();
-ButtonDialog dialog = new GameObject("Canvas").AddComponent<ButtonDialog>();
-dialog.pauseDialog = new GameObject("PauseDialog");
-dialog.UIButtons = new GameObject("UIButtons");
-dialog.JoyStick = new GameObject("JoyStick");
-dialog.gameObject.SendMessage("Start");
+ButtonDialog dialog = Scene.Build();
 
 string line;
 while ((line = Console.ReadLine()) != null) {
@@ -48,4 +43,18 @@ while ((line = Console.ReadLine()) != null) {
 	Console.WriteLine("pauseBool=" + ButtonDialog.pauseBool + " timeScale=" + Time.timeScale
 		+ " pauseDialog=" + dialog.pauseDialog.activeSelf + " joyStick=" + dialog.JoyStick.activeSelf
 		+ " UIButtons=" + dialog.UIButtons.activeSelf + " score=" + GameManeger.score + " level=" + Application.loadedLevelName);
+}
+
+// The scene the scripts expect, with Start sent to ButtonDialog; the tests build it here too.
+public static class Scene {
+
+	public static ButtonDialog Build(){
+		new GameObject("Admob").AddComponent<GoogleMobileAdsDemoScript>();
+		ButtonDialog dialog = new GameObject("Canvas").AddComponent<ButtonDialog>();
+		dialog.pauseDialog = new GameObject("PauseDialog");
+		dialog.UIButtons = new GameObject("UIButtons");
+		dialog.JoyStick = new GameObject("JoyStick");
+		dialog.gameObject.SendMessage("Start");
+		return dialog;
+	}
 }

@@ -22,19 +22,9 @@ public class Tests {
 		void Explode(){ exploded = true; }
 	}
 
-	static ButtonDialog StartDialog(){
-		new GameObject("Admob").AddComponent<GoogleMobileAdsDemoScript>();
-		ButtonDialog dialog = new GameObject("Canvas").AddComponent<ButtonDialog>();
-		dialog.pauseDialog = new GameObject("PauseDialog");
-		dialog.UIButtons = new GameObject("UIButtons");
-		dialog.JoyStick = new GameObject("JoyStick");
-		dialog.gameObject.SendMessage("Start");
-		return dialog;
-	}
-
 	[Fact]
 	public void PauseShowsAdAndDialogAndResumeUndoesIt(){
-		ButtonDialog dialog = StartDialog();
+		ButtonDialog dialog = Scene.Build();
 		Assert.False(dialog.pauseDialog.activeSelf);
 
 		dialog.PauseScreen();
@@ -51,7 +41,7 @@ public class Tests {
 
 	[Fact]
 	public void HomeFromPauseLoadsSplashForANewGame(){
-		ButtonDialog dialog = StartDialog();
+		ButtonDialog dialog = Scene.Build();
 		GameManeger.score = 3;
 		dialog.PauseScreen();
 		dialog.HomeScreen();
