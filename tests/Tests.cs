@@ -62,6 +62,7 @@ public class Tests {
 		boat.SendMessage("OnCollisionEnter", new Collision { gameObject = new GameObject("Rock") });
 		Assert.Equal(0, GameManeger.score);
 		boat.SendMessage("OnCollisionEnter", new Collision { gameObject = new GameObject("Shark") });
+		boat.SendMessage("OnCollisionEnter", new Collision { gameObject = new GameObject("Shark") });
 		Assert.Equal(1, GameManeger.score);
 		Assert.Contains("PlayOneShot hit", console.ToString());
 		Assert.False(explosion.exploded);

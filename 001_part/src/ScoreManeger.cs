@@ -6,11 +6,14 @@ using UnityEngine;
 public class ScoreManeger : MonoBehaviour {
 
 	public AudioClip hitSound;
+	// Set on the first Shark hit, so touches before the object is destroyed score nothing more.
+	bool struck = false;
 
 	void OnCollisionEnter(Collision collision) {
 	
 		// Matches on the exact object name, so a renamed or cloned "Shark (1)" scores nothing.
-		if (collision.gameObject.name == "Shark") {
+		if (collision.gameObject.name == "Shark" && !struck) {
+			struck = true;
 			GameManeger.score = GameManeger.score + 1;
 			audio.PlayOneShot(hitSound);
 			// The delay lets the hit sound start before this object, and its AudioSource, is
