@@ -58,10 +58,8 @@ public class Utils {
 
 		//escala
 		float scaleMultiresX = obj.localScale.x;
-		float scaleMultiresY = obj.localScale.y;
 		float scaleMultiresFinishX = (scaleMultiresX * 640.0f) / 960.0f * Screen.width / Screen.height;
-		float scaleMultiresFinishY = (scaleMultiresY * 960.0f) / 640.0f * Screen.width / Screen.height;
-		// Only the x scale is written back; scaleMultiresFinishY is computed but never used here.
+		// Only the x scale is written back.
 		obj.localScale = new Vector3(scaleMultiresFinishX, obj.localScale.y, obj.localScale.z);
 
 
@@ -89,8 +87,7 @@ public class Utils {
 
 	//pegar posxmultiresolucao
 	public static float getMultiObjPosX(float x){
-		float positionMultiresObjX =  x * 640.0f / 960.0f * Screen.width / Screen.height;
-		return positionMultiresObjX;
+		return x * 640.0f / 960.0f * Screen.width / Screen.height;
 	}
 
 
